@@ -1,0 +1,6 @@
+#nullable enable
+
+namespace App.Retries
+{
+    public sealed record CallOptions;
+}
