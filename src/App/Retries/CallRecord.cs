@@ -1,4 +1,5 @@
 #nullable enable
+using System;
 
 namespace App.Retries
 {
@@ -8,6 +9,6 @@ namespace App.Retries
         CallOptions Options,
         string Path,
         string Label,
-        global::System.TimeSpan Timeout,
+        TimeSpan Timeout,
         string Note);
 }

@@ -1,4 +1,5 @@
 #nullable enable
+using System.Collections.Generic;
 
 namespace App.Retries
 {
@@ -8,5 +9,5 @@ namespace App.Retries
         byte[] Payload,
         int Retries,
         long ElapsedMs,
-        global::System.Collections.Generic.IReadOnlyList<AttemptRecord> Attempts);
+        IReadOnlyList<AttemptRecord> Attempts);
 }

@@ -1,9 +1,11 @@
 #nullable enable
+using System;
+using System.Collections.Generic;
 
 namespace App.Retries
 {
     public sealed record SessionTrace(
         string Name,
-        global::System.Collections.Generic.IReadOnlyList<CallRecord> Calls,
-        global::System.TimeSpan Duration);
+        IReadOnlyList<CallRecord> Calls,
+        TimeSpan Duration);
 }
